@@ -710,4 +710,27 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		return packet;
 	}
+	/// <summary>
+	/// Writes a Packet.Type given to the model on its own (a list element, or DeepClone): the
+	/// model writes no header before an enum, so field 1 goes out here, then the code, checked
+	/// as Packet's Write checks it.
+	/// </summary>
+	private static void Write (network.Packet.Type type, ProtoBuf.ProtoWriter writer) {
+		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, writer);
+		if (!System.Enum.IsDefined (typeof (network.Packet.Type), type)) {
+			ProtoBuf.ProtoWriter.ThrowEnumException (writer, type);
+		}
+		ProtoBuf.ProtoWriter.WriteInt32 ((int)type, writer);
+	}
+	/// <summary>
+	/// Reads a Packet.Type whose header the caller has already read; a code outside the enum
+	/// throws as in Packet's Read.
+	/// </summary>
+	private static network.Packet.Type Read (network.Packet.Type type, ProtoBuf.ProtoReader reader) {
+		int value = reader.ReadInt32 ();
+		if (!System.Enum.IsDefined (typeof (network.Packet.Type), value)) {
+			reader.ThrowEnumException (typeof (network.Packet.Type), value);
+		}
+		return ((network.Packet.Type)value);
+	}
 }

@@ -17,19 +17,19 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		if (num != 0L) {
 			// The header is one varint of (field << 3) | wire type. Field 1 as Varint is the
 			// single byte 0x08, so an id of 150 goes out as 08 96 01.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, DEST);
 			// Negative values are sign-extended to 64 bits, so -1 takes ten bytes after the
 			// header.
 			ProtoBuf.ProtoWriter.WriteInt64(num, DEST);
 		}
 		long num2 = AINSTANCE.senderID;
 		if (num2 != 0L) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt64(num2, DEST);
 		}
 		int num3 = AINSTANCE.type;
 		if (num3 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, DEST);
 		}
 		string text = AINSTANCE.text;
@@ -43,7 +43,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		long num4 = AINSTANCE.createdAt;
 		if (num4 != 0L) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt64(num4, DEST);
 		}
 		string text2 = AINSTANCE.imageURL;
@@ -142,7 +142,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		long num = AINSTANCE.id;
 		if (num != 0L) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt64(num, DEST);
 		}
 		string text = AINSTANCE.name;
@@ -163,7 +163,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		// A birthyear of 0 is not sent and reads back as whatever the target already holds.
 		int num2 = AINSTANCE.birthyear;
 		if (num2 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, DEST);
 		}
 		string text4 = AINSTANCE.region;
@@ -173,21 +173,21 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		long num3 = AINSTANCE.readID;
 		if (num3 != 0L) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt64(num3, DEST);
 		}
 		// Only true is written. A false value sends nothing, so merging into an instance whose
 		// deleted is already true leaves it true.
 		bool flag = AINSTANCE.deleted;
 		if (flag) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteBoolean(flag, DEST);
 		}
 		uint num4 = AINSTANCE.nameColor;
 		if (num4 != 0) {
 			// Unsigned varint: values of 2^28 and above take five bytes, e.g. 0xFFFFFFFF encodes
 			// as FF FF FF FF 0F. A value of 0 is not sent at all.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteUInt32(num4, DEST);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(AINSTANCE, DEST);
@@ -300,83 +300,83 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		int num = AINSTANCE.likeCashMoney;
 		if (num != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num, DEST);
 		}
 		int num2 = AINSTANCE.whisperCashMoney;
 		if (num2 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, DEST);
 		}
 		int num3 = AINSTANCE.sameRegionCashMoney;
 		if (num3 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, DEST);
 		}
 		int num4 = AINSTANCE.openCashMoney;
 		if (num4 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num4, DEST);
 		}
 		int num5 = AINSTANCE.outsideLikeCashMoney;
 		if (num5 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num5, DEST);
 		}
 		int num6 = AINSTANCE.outsideWhisperCashMoney;
 		if (num6 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num6, DEST);
 		}
 		int num7 = AINSTANCE.showMoreHotsCashMoney;
 		if (num7 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num7, DEST);
 		}
 		int num8 = AINSTANCE.checkFollowersCashMoney;
 		if (num8 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num8, DEST);
 		}
 		int num9 = AINSTANCE.changeWordCashMoney;
 		if (num9 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num9, DEST);
 		}
 		int num10 = AINSTANCE.todayMatchOpenAnotherCashMoney;
 		if (num10 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num10, DEST);
 		}
 		int num11 = AINSTANCE.changeWordCustomCashMoney;
 		if (num11 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num11, DEST);
 		}
 		int num12 = AINSTANCE.checkCharmCashMoney;
 		if (num12 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num12, DEST);
 		}
 		int num13 = AINSTANCE.openPastCardCashMoney;
 		if (num13 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num13, DEST);
 		}
 		int num14 = AINSTANCE.openFanCardCashMoney;
 		if (num14 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num14, DEST);
 		}
 		int num15 = AINSTANCE.selectWordCashMoney;
 		if (num15 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num15, DEST);
 		}
 		int num16 = AINSTANCE.joinRoomDisabledCashMoney;
 		if (num16 != 0) {
 			// Field numbers 16 and up need a two-byte header: (16 << 3) | 0 = 128, sent as 80 01.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num16, DEST);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(AINSTANCE, DEST);
@@ -518,7 +518,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		int num = AINSTANCE.id;
 		if (num != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num, DEST);
 		}
 		string text = AINSTANCE.name;
@@ -528,7 +528,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		long num2 = AINSTANCE.resID;
 		if (num2 != 0L) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt64(num2, DEST);
 		}
 		string text2 = AINSTANCE.fileName;
@@ -539,13 +539,13 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		// flags is a signed int, so a value with the high bit set is sent as a ten-byte varint.
 		int num3 = AINSTANCE.flags;
 		if (num3 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, DEST);
 		}
 		long num4 = AINSTANCE.ownerPlayerID;
 		if (num4 != 0L) {
 			// Field numbers 6 and 7 are not written. ownerPlayerID goes out as field 8.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt64(num4, DEST);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(AINSTANCE, DEST);
@@ -629,17 +629,17 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		long num = AINSTANCE.playerID;
 		if (num != 0L) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt64(num, DEST);
 		}
 		long num2 = AINSTANCE.targetID;
 		if (num2 != 0L) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt64(num2, DEST);
 		}
 		int num3 = AINSTANCE.iconID;
 		if (num3 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, DEST);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(AINSTANCE, DEST);
@@ -694,7 +694,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		int num = AINSTANCE.status;
 		if (num != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, DEST);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, DEST);
 			ProtoBuf.ProtoWriter.WriteInt32(num, DEST);
 		}
 		string text = AINSTANCE.message;

@@ -92,7 +92,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 		{
 			// The header byte is (field << 3) | wire type. For field 1 as a varint that is (1 <<
 			// 3) | 0 = 8.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num, dest);
 		}
 		long num2 = instance.cashMoney;
@@ -101,7 +101,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num2, dest);
 		}
 		List<network.TItem> items = instance.items;
@@ -124,19 +124,19 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 		bool badgeTodayMatch = instance.badgeTodayMatch;
 		if (badgeTodayMatch)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(badgeTodayMatch, dest);
 		}
 		bool badgeLiveFriends = instance.badgeLiveFriends;
 		if (badgeLiveFriends)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(badgeLiveFriends, dest);
 		}
 		bool todayMatchEnabled = instance.todayMatchEnabled;
 		if (todayMatchEnabled)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(todayMatchEnabled, dest);
 		}
 		// Extension data kept from an earlier read is appended after the known fields, so a read
@@ -416,7 +416,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num, dest);
 		}
 		string name = instance.name;
@@ -452,7 +452,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		int num3 = instance.state;
@@ -461,7 +461,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 		}
 		// Player ids of 0 are not written. A room with no drawer, solver or master simply lacks
@@ -472,7 +472,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num4, dest);
 		}
 		string word = instance.word;
@@ -484,7 +484,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 		bool centerLabelIsBold = instance.centerLabelIsBold;
 		if (centerLabelIsBold)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(centerLabelIsBold, dest);
 		}
 		string secret = instance.secret;
@@ -499,13 +499,13 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num5, dest);
 		}
 		bool isVIP = instance.isVIP;
 		if (isVIP)
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(isVIP, dest);
 		}
 		string scoreText = instance.scoreText;
@@ -517,7 +517,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 		bool voiceEnabled = instance.voiceEnabled;
 		if (voiceEnabled)
 		{
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(voiceEnabled, dest);
 		}
 		// Unlike the single string fields, every element of otherWords is written even when empty,
@@ -538,7 +538,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num6, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -814,7 +814,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num, dest);
 		}
 		string name = instance.name;
@@ -827,7 +827,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 		bool hasSecret = instance.hasSecret;
 		if (hasSecret)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(hasSecret, dest);
 		}
 		// Here players is a count written as int32, not the nested player list that TRoom carries
@@ -838,7 +838,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		int num3 = instance.maxPlayers;
@@ -847,7 +847,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 		}
 		int num4 = instance.mode;
@@ -856,13 +856,13 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num4, dest);
 		}
 		bool isVIP = instance.isVIP;
 		if (isVIP)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(isVIP, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -982,7 +982,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num, dest);
 		}
 		// A type and state of 0 are omitted, so 0 must stay the default value of these codes on
@@ -993,7 +993,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		int num3 = instance.state;
@@ -1002,7 +1002,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 		}
 		string name = instance.name;
@@ -1017,7 +1017,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num4, dest);
 		}
 		long num5 = instance.dataID;
@@ -1026,7 +1026,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num5, dest);
 		}
 		// Floats use Fixed32: four little-endian bytes after the header. For field 7 the header is
@@ -1062,5 +1062,122 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteSingle(num8, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Reads a TUnit with the same lazy creation and merge rules as the other readers.
+	/// </summary>
+	private static network.TUnit Read(network.TUnit instance, ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			default:
+				if (instance == null)
+				{
+					network.TUnit tUnit = new network.TUnit();
+					ProtoReader.NoteObject(tUnit, source);
+					instance = tUnit;
+				}
+				source.AppendExtensionData(instance);
+				continue;
+			case 1:
+				if (instance == null)
+				{
+					network.TUnit tUnit2 = new network.TUnit();
+					ProtoReader.NoteObject(tUnit2, source);
+					instance = tUnit2;
+				}
+				instance.id = source.ReadInt64();
+				continue;
+			case 2:
+				if (instance == null)
+				{
+					network.TUnit tUnit3 = new network.TUnit();
+					ProtoReader.NoteObject(tUnit3, source);
+					instance = tUnit3;
+				}
+				instance.type = source.ReadInt32();
+				continue;
+			case 3:
+				if (instance == null)
+				{
+					network.TUnit tUnit4 = new network.TUnit();
+					ProtoReader.NoteObject(tUnit4, source);
+					instance = tUnit4;
+				}
+				instance.state = source.ReadInt32();
+				continue;
+			case 4:
+			{
+				if (instance == null)
+				{
+					network.TUnit tUnit5 = new network.TUnit();
+					ProtoReader.NoteObject(tUnit5, source);
+					instance = tUnit5;
+				}
+				string name = source.ReadString();
+				if (name != null)
+				{
+					instance.name = name;
+				}
+				continue;
+			}
+			case 5:
+				if (instance == null)
+				{
+					network.TUnit tUnit6 = new network.TUnit();
+					ProtoReader.NoteObject(tUnit6, source);
+					instance = tUnit6;
+				}
+				instance.playerID = source.ReadInt64();
+				continue;
+			case 6:
+				if (instance == null)
+				{
+					network.TUnit tUnit7 = new network.TUnit();
+					ProtoReader.NoteObject(tUnit7, source);
+					instance = tUnit7;
+				}
+				instance.dataID = source.ReadInt64();
+				continue;
+			case 7:
+				if (instance == null)
+				{
+					network.TUnit tUnit8 = new network.TUnit();
+					ProtoReader.NoteObject(tUnit8, source);
+					instance = tUnit8;
+				}
+				instance.posX = source.ReadSingle();
+				continue;
+			case 8:
+				if (instance == null)
+				{
+					network.TUnit tUnit9 = new network.TUnit();
+					ProtoReader.NoteObject(tUnit9, source);
+					instance = tUnit9;
+				}
+				instance.posY = source.ReadSingle();
+				continue;
+			case 9:
+				if (instance == null)
+				{
+					network.TUnit tUnit10 = new network.TUnit();
+					ProtoReader.NoteObject(tUnit10, source);
+					instance = tUnit10;
+				}
+				instance.scale = source.ReadSingle();
+				continue;
+			}
+		}
+		if (instance == null)
+		{
+			network.TUnit tUnit11 = new network.TUnit();
+			ProtoReader.NoteObject(tUnit11, source);
+			instance = tUnit11;
+		}
+		return instance;
 	}
 }

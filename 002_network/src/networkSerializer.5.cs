@@ -8,6 +8,27 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	public networkSerializer() {
 	}
+	
+	private static void Write(network.WhisperPlayer obj, ProtoBuf.ProtoWriter writer) {
+		if((object)obj.GetType() != typeof(network.WhisperPlayer)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.WhisperPlayer), obj.GetType());
+		var tmp = obj.playerID;
+		if(tmp != default(System.Int64)) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(tmp, writer);
+		}
+		var tmp1 = obj.text;
+		if(tmp1 != default(System.String) && !tmp1.Equals("")) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(tmp1, writer);
+		}
+		var tmp2 = obj.outside;
+		if(tmp2 != default(System.Boolean)) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteBoolean(tmp2, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	
 	/// <summary>
 	/// Reads fields until ReadFieldHeader returns 0 at the end of the message. A field that is
 	/// present overwrites the value on obj, and an absent one leaves it alone. If the same field

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using network;
 
 public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
-	private static readonly Dictionary<System.Type, int> knownTypes = new Dictionary<System.Type, int>();
 
 	// applies to type network.Alert:
 	private static void Write(Alert value, ProtoWriter writer) {
@@ -539,6 +538,63 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		if((object)player == null) {}
 		else { ProtoWriter.WriteFieldHeader(3, WireType.String, writer); SubItemToken st = ProtoWriter.StartSubItem(player, writer); Write(player, writer); ProtoWriter.EndSubItem(st, writer); }
 		ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+	}
+
+
+	// applies to type network.ChangeNameResult:
+	private static ChangeNameResult Read(ChangeNameResult value, ProtoReader reader) {
+		int field;
+		while((field = reader.ReadFieldHeader()) > 0) {
+			if(field == 1) {
+				if((object)value == null) { ChangeNameResult created = new ChangeNameResult(); ProtoReader.NoteObject(created, reader); value = created; }
+				value.status = reader.ReadInt32();
+				continue;
+			}
+			if(field == 2) {
+				if((object)value == null) { ChangeNameResult created = new ChangeNameResult(); ProtoReader.NoteObject(created, reader); value = created; }
+				ChangeNameResult target = value;
+				string message = reader.ReadString();
+				if(message != null) { target.message = message; } else {}
+				continue;
+			}
+			if(field == 3) {
+				if((object)value == null) { ChangeNameResult created = new ChangeNameResult(); ProtoReader.NoteObject(created, reader); value = created; }
+				ChangeNameResult target = value;
+				// The player already held is read into, so fields the sub-message omits keep
+				// their values.
+				TPlayer player = value.player;
+				SubItemToken st = ProtoReader.StartSubItem(reader);
+				player = Read(player, reader);
+				ProtoReader.EndSubItem(st, reader);
+				if((object)player != null) { target.player = player; } else {}
+				continue;
+			}
+			if((object)value == null) { ChangeNameResult created = new ChangeNameResult(); ProtoReader.NoteObject(created, reader); value = created; }
+			reader.AppendExtensionData((IExtensible)value);
+		}
+		if((object)value == null) { ChangeNameResult created = new ChangeNameResult(); ProtoReader.NoteObject(created, reader); value = created; }
+		return value;
+	}
+
+
+	// applies to every type of network whose members the model does not list: the exact type
+	// only, and nothing but the unknown fields kept from an earlier read.
+	private static void Write<T>(T value, ProtoWriter writer) where T : class, IExtensible {
+		if((object)((object)value).GetType() != (object)typeof(T)) { TypeModel.ThrowUnexpectedSubtype(typeof(T), ((object)value).GetType()); }
+		ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+	}
+
+
+	// applies to every type of network whose members the model does not list: every field is
+	// kept as extension data.
+	private static T Read<T>(T value, ProtoReader reader) where T : class, IExtensible, new() {
+		int field;
+		while((field = reader.ReadFieldHeader()) > 0) {
+			if((object)value == null) { T created = new T(); ProtoReader.NoteObject(created, reader); value = created; }
+			reader.AppendExtensionData((IExtensible)value);
+		}
+		if((object)value == null) { T created = new T(); ProtoReader.NoteObject(created, reader); value = created; }
+		return value;
 	}
 }
 #endregion

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace network
-{
 	public sealed partial class networkSerializer : TypeModel
 	{
 		/// <summary>
@@ -389,7 +387,7 @@ namespace network
 						// StartSubItem and EndSubItem bracket the nested write so its length
 						// prefix can be set once the item's size is known.
 						SubItemToken token = ProtoWriter.StartSubItem(current, writer);
-						global::network.networkSerializer.Write(current, writer);
+						Write(current, writer);
 						ProtoWriter.EndSubItem(token, writer);
 					}
 				}
@@ -439,7 +437,7 @@ namespace network
 						do
 						{
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							global::network.TItem item = global::network.networkSerializer.Read((global::network.TItem)null, reader);
+							global::network.TItem item = Read((global::network.TItem)null, reader);
 							ProtoReader.EndSubItem(token, reader);
 							list.Add(item);
 						}
@@ -477,7 +475,7 @@ namespace network
 				{
 					ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(@base, writer);
-					global::network.networkSerializer.Write(@base, writer);
+					Write(@base, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 				global::network.TPlayerGame game = obj.game;
@@ -485,7 +483,7 @@ namespace network
 				{
 					ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 					SubItemToken token2 = ProtoWriter.StartSubItem(game, writer);
-					global::network.networkSerializer.Write(game, writer);
+					Write(game, writer);
 					ProtoWriter.EndSubItem(token2, writer);
 				}
 				global::network.TPlayerPrivate @private = obj.@private;
@@ -493,7 +491,7 @@ namespace network
 				{
 					ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 					SubItemToken token3 = ProtoWriter.StartSubItem(@private, writer);
-					global::network.networkSerializer.Write(@private, writer);
+					Write(@private, writer);
 					ProtoWriter.EndSubItem(token3, writer);
 				}
 				// Each achievement is its own tag-5 sub-message. Entries must be non-null, since
@@ -505,7 +503,7 @@ namespace network
 					{
 						ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
 						SubItemToken token4 = ProtoWriter.StartSubItem(current, writer);
-						global::network.networkSerializer.Write(current, writer);
+						Write(current, writer);
 						ProtoWriter.EndSubItem(token4, writer);
 					}
 				}
@@ -547,7 +545,7 @@ namespace network
 					// their earlier values.
 					global::network.TPlayerBase existingBase = obj.@base;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					global::network.TPlayerBase tPlayerBase = global::network.networkSerializer.Read(existingBase, reader);
+					global::network.TPlayerBase tPlayerBase = Read(existingBase, reader);
 					ProtoReader.EndSubItem(token, reader);
 					// Read never returns null in the code shown, so this assignment always
 					// happens, even for an empty sub-message.
@@ -568,7 +566,7 @@ namespace network
 					global::network.TPlayer target2 = obj;
 					global::network.TPlayerGame existingGame = obj.game;
 					SubItemToken token2 = ProtoReader.StartSubItem(reader);
-					global::network.TPlayerGame tPlayerGame = global::network.networkSerializer.Read(existingGame, reader);
+					global::network.TPlayerGame tPlayerGame = Read(existingGame, reader);
 					ProtoReader.EndSubItem(token2, reader);
 					if (tPlayerGame != null)
 					{
@@ -587,7 +585,7 @@ namespace network
 					global::network.TPlayer target3 = obj;
 					global::network.TPlayerPrivate existingPrivate = obj.@private;
 					SubItemToken token3 = ProtoReader.StartSubItem(reader);
-					global::network.TPlayerPrivate tPlayerPrivate = global::network.networkSerializer.Read(existingPrivate, reader);
+					global::network.TPlayerPrivate tPlayerPrivate = Read(existingPrivate, reader);
 					ProtoReader.EndSubItem(token3, reader);
 					if (tPlayerPrivate != null)
 					{
@@ -616,7 +614,7 @@ namespace network
 						do
 						{
 							SubItemToken token4 = ProtoReader.StartSubItem(reader);
-							global::network.TAchievement value = global::network.networkSerializer.Read((global::network.TAchievement)null, reader);
+							global::network.TAchievement value = Read((global::network.TAchievement)null, reader);
 							ProtoReader.EndSubItem(token4, reader);
 							list.Add(value);
 						}
@@ -753,7 +751,7 @@ namespace network
 				{
 					ProtoWriter.WriteFieldHeader(17, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(background, writer);
-					global::network.networkSerializer.Write(background, writer);
+					Write(background, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 				// Tag 18 is a plain int, written only when nonzero like the other counters.
@@ -969,7 +967,7 @@ namespace network
 						// in place. Fields the sub-message omits keep their old values.
 						global::network.TItem tItem = obj.background;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						global::network.TItem tItem2 = global::network.networkSerializer.Read(tItem, reader);
+						global::network.TItem tItem2 = Read(tItem, reader);
 						ProtoReader.EndSubItem(token, reader);
 						if (tItem2 != null)
 						{
@@ -1047,4 +1045,3 @@ namespace network
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	}
-}

@@ -1,0 +1,22 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace network {
+	[ProtoContract(Name=@"LeaveChat")]
+	[global::System.Serializable]
+	public class LeaveChat : IExtensible
+	{
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+		[ProtoContract(Name=@"Result")]
+		[global::System.Serializable]
+		public class Result : IExtensible
+		{
+			private IExtension extensionObject;
+			IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+				{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+		}
+	}
+}
