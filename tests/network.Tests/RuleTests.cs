@@ -4,17 +4,13 @@ using System.IO;
 using network;
 using ProtoBuf;
 using Xunit;
+using static RoundTripTests;
 
 public class RuleTests
 {
-	static byte[] Bytes(object value)
-	{
-		return RoundTripTests.Bytes(value);
-	}
-
 	static T Read<T>(params byte[] bytes)
 	{
-		return (T)RoundTripTests.model.Deserialize(new MemoryStream(bytes), null, typeof(T));
+		return (T)model.Deserialize(new MemoryStream(bytes), null, typeof(T));
 	}
 
 	class SubAlert : Alert { }
@@ -50,7 +46,7 @@ public class RuleTests
 	public void ReadingIntoAnObjectOverwritesPresentFieldsAndKeepsAbsentOnes()
 	{
 		var existing = new TChatUser { id = 5, name = "old" };
-		object read = RoundTripTests.model.Deserialize(new MemoryStream(new byte[] { 0x12, 0x03, 0x6E, 0x65, 0x77 }), existing, typeof(TChatUser));
+		object read = model.Deserialize(new MemoryStream(new byte[] { 0x12, 0x03, 0x6E, 0x65, 0x77 }), existing, typeof(TChatUser));
 		Assert.Same(existing, read);
 		Assert.Equal(5, existing.id);
 		Assert.Equal("new", existing.name);
