@@ -1,16 +1,12 @@
 using System;
 public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write (network.Packet packet, ProtoBuf.ProtoWriter writer) {
-		object obj = packet;
 		// Only the exact Packet type is accepted. A subclass throws because this method writes
 		// only Packet's own fields. A null packet fails here with a NullReferenceException from
 		// GetType.
-		if ((obj.GetType () != typeof (network.Packet))) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (network.Packet), obj.GetType ());
+		if ((packet.GetType () != typeof (network.Packet))) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (network.Packet), packet.GetType ());
 		}
-		// Packet must implement IExtensible, or this cast throws InvalidCastException. The cast is
-		// needed for AppendExtensionData at the end.
-		ProtoBuf.IExtensible extensible = (ProtoBuf.IExtensible)packet;
 		network.Packet.Type type = packet.type;
 		// The type field is always written, even when it holds the enum's default. Its header is
 		// the byte 0x08 (field 1 shifted left by 3, wire type 0). Codes below 128 take one varint
@@ -334,13 +330,13 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		// Zero is the default and is left out of the output, so reading into a fresh Packet gives
 		// 0 back. The field 2 header is the byte 0x10, and id 300 encodes as 10 AC 02. A negative
 		// id always takes ten varint bytes.
-		if ((id != ((long)0))) {
+		if ((id != 0)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64 (id, writer);
 		}
 		// Unknown fields kept by Read are written last, after fields 1 and 2. A packet that is
 		// read and then written again therefore still carries them.
-		ProtoBuf.ProtoWriter.AppendExtensionData (extensible, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData (packet, writer);
 	}
 	/// <summary>
 	/// Reads one Packet. When packet is not null, the input is merged into it: a field present in
@@ -359,13 +355,12 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 			}
 			if ((field == 1)) {
 				if ((packet == null)) {
-					network.Packet created = (network.Packet)new network.Packet ();
+					network.Packet created = new network.Packet ();
 					// NoteObject registers the new object with the reader before any field is
 					// stored on it, so the reader's reference tracking sees it.
 					ProtoBuf.ProtoReader.NoteObject (created, reader);
 					packet = created;
 				}
-				network.Packet target = packet;
 				// The value is mapped only through the same accepted codes. Anything else, for
 				// example 103 or 190, makes the whole read fail rather than being kept as an
 				// unknown field.
@@ -679,12 +674,12 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 					reader.ThrowEnumException (typeof (network.Packet.Type), value);
 					break;
 				}
-				target.type = type;
+				packet.type = type;
 			}
 			else {
 				if ((field == 2)) {
 					if ((packet == null)) {
-						network.Packet created = (network.Packet)new network.Packet ();
+						network.Packet created = new network.Packet ();
 						ProtoBuf.ProtoReader.NoteObject (created, reader);
 						packet = created;
 					}
@@ -692,19 +687,19 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				}
 				else {
 					if ((packet == null)) {
-						network.Packet created = (network.Packet)new network.Packet ();
+						network.Packet created = new network.Packet ();
 						ProtoBuf.ProtoReader.NoteObject (created, reader);
 						packet = created;
 					}
 					// Fields other than 1 and 2 are kept on the packet as extension data rather
 					// than skipped, so Write can send them back out.
-					reader.AppendExtensionData ((ProtoBuf.IExtensible)packet);
+					reader.AppendExtensionData (packet);
 				}
 			}
 		}
 		// Empty input still returns a Packet, never null, with the default type and id 0.
 		if ((packet == null)) {
-			network.Packet created = (network.Packet)new network.Packet ();
+			network.Packet created = new network.Packet ();
 			ProtoBuf.ProtoReader.NoteObject (created, reader);
 			packet = created;
 		}
