@@ -78,7 +78,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact type is accepted. A subtype's extra members would be lost without notice,
 		// so it throws instead of writing a partial message.
-		if ((object)instance.GetType() != typeof(network.TPlayerPrivate))
+		if (instance.GetType() != typeof(network.TPlayerPrivate))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(network.TPlayerPrivate), instance.GetType());
 		}
@@ -256,7 +256,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(network.TrackEvent instance, ProtoWriter dest)
 	{
-		if ((object)instance.GetType() != typeof(network.TrackEvent))
+		if (instance.GetType() != typeof(network.TrackEvent))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(network.TrackEvent), instance.GetType());
 		}
@@ -342,7 +342,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(network.TrackScene instance, ProtoWriter dest)
 	{
-		if ((object)instance.GetType() != typeof(network.TrackScene))
+		if (instance.GetType() != typeof(network.TrackScene))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(network.TrackScene), instance.GetType());
 		}
@@ -406,7 +406,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(network.TRoom instance, ProtoWriter dest)
 	{
-		if ((object)instance.GetType() != typeof(network.TRoom))
+		if (instance.GetType() != typeof(network.TRoom))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(network.TRoom), instance.GetType());
 		}
@@ -804,7 +804,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(network.TRoomStub instance, ProtoWriter dest)
 	{
-		if ((object)instance.GetType() != typeof(network.TRoomStub))
+		if (instance.GetType() != typeof(network.TRoomStub))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(network.TRoomStub), instance.GetType());
 		}
@@ -972,7 +972,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(network.TUnit instance, ProtoWriter dest)
 	{
-		if ((object)instance.GetType() != typeof(network.TUnit))
+		if (instance.GetType() != typeof(network.TUnit))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(network.TUnit), instance.GetType());
 		}

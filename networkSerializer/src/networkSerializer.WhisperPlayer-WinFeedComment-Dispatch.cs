@@ -10,7 +10,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	
 	private static void Write(network.WhisperPlayer obj, ProtoBuf.ProtoWriter writer) {
-		if((object)obj.GetType() != typeof(network.WhisperPlayer)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.WhisperPlayer), obj.GetType());
+		if(obj.GetType() != typeof(network.WhisperPlayer)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.WhisperPlayer), obj.GetType());
 		var tmp = obj.playerID;
 		if(tmp != default(System.Int64)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -92,7 +92,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(network.WhisperPlayer.Result obj, ProtoBuf.ProtoWriter writer) {
 		// The runtime type must match exactly. A subclass is refused, because this writer emits
 		// only the fields listed here.
-		if((object)obj.GetType() != typeof(network.WhisperPlayer.Result)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.WhisperPlayer.Result), obj.GetType());
+		if(obj.GetType() != typeof(network.WhisperPlayer.Result)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.WhisperPlayer.Result), obj.GetType());
 		// Zero is not written. A reader that gets no field 1 leaves status as the target object
 		// already holds it. Example: status 1 goes out as the two bytes 0x08 0x01, since the tag
 		// is field 1 shifted left 3 with wire type 0. A negative status takes ten bytes, because
@@ -170,7 +170,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 	/// or ids are swapped or lost.
 	/// </summary>
 	private static void Write(network.WinFeedComment obj, ProtoBuf.ProtoWriter writer) {
-		if((object)obj.GetType() != typeof(network.WinFeedComment)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.WinFeedComment), obj.GetType());
+		if(obj.GetType() != typeof(network.WinFeedComment)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.WinFeedComment), obj.GetType());
 		// An id of 0 is not written, and a reader that finds the field absent keeps the object's
 		// prior value. Example: feedID 300 is written as 0x08 0xAC 0x02, the tag followed by a
 		// two-byte varint (0x2C with the continuation bit set, then 300 >> 7 = 2). A negative id
@@ -237,7 +237,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(network.WinFeedComment.Result obj, ProtoBuf.ProtoWriter writer) {
 		// Only an exact WinFeedComment.Result is accepted. A subclass throws, because its extra
 		// fields would not be written.
-		if((object)obj.GetType() != typeof(network.WinFeedComment.Result)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.WinFeedComment.Result), obj.GetType());
+		if(obj.GetType() != typeof(network.WinFeedComment.Result)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.WinFeedComment.Result), obj.GetType());
 		var tmp = obj.status;
 		if(tmp != default(System.Int32)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);

@@ -13,7 +13,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(Alert value, ProtoWriter writer) {
 		// Only the exact type is accepted. A subclass could carry fields this method does not
 		// write, so it throws rather than send a partial message.
-		if((object)((object)value).GetType() != (object)typeof(Alert)) { TypeModel.ThrowUnexpectedSubtype(typeof(Alert), ((object)value).GetType()); }
+		if(value.GetType() != typeof(Alert)) { TypeModel.ThrowUnexpectedSubtype(typeof(Alert), value.GetType()); }
 		string text = value.text;
 		// Null and empty strings both produce no field, so a reader cannot tell them apart. After
 		// a round trip, text is whatever the receiving object already held, not necessarily the
@@ -36,7 +36,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		if(type != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt32(type, writer); } else {}
 		// Unknown fields gathered on read are appended after the known ones. A message therefore
 		// passes through with fields this code does not understand.
-		ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+		ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 
@@ -79,7 +79,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 			// Any other field number is kept as extension data, and that needs an instance to hold
 			// it.
 			if((object)value == null) { Alert created = new Alert(); ProtoReader.NoteObject(created, reader); value = created; }
-			reader.AppendExtensionData((IExtensible)value);
+			reader.AppendExtensionData(value);
 		}
 		// A message with no fields still yields a new, non-null Alert.
 		if((object)value == null) { Alert created = new Alert(); ProtoReader.NoteObject(created, reader); value = created; }
@@ -89,7 +89,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 
 	// applies to type network.BrushEnded:
 	private static void Write(BrushEnded value, ProtoWriter writer) {
-		if((object)((object)value).GetType() != (object)typeof(BrushEnded)) { TypeModel.ThrowUnexpectedSubtype(typeof(BrushEnded), ((object)value).GetType()); }
+		if(value.GetType() != typeof(BrushEnded)) { TypeModel.ThrowUnexpectedSubtype(typeof(BrushEnded), value.GetType()); }
 		List<float> points = value.points;
 		if(points == null) {}
 		else {
@@ -99,7 +99,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer); ProtoWriter.WriteSingle(point, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+		ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 
@@ -114,7 +114,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				// Points are written unpacked, with one Fixed32 header per float. The reader also
 				// accepts the packed form, a single length-delimited block of Fixed32 values, so
 				// either encoding from a peer decodes to the same list.
-				if(((ProtoReader)reader).WireType != WireType.String) {
+				if(reader.WireType != WireType.String) {
 					int fieldNumber = reader.FieldNumber;
 					do {
 						points.Add(reader.ReadSingle());
@@ -134,7 +134,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 			}
 			if((object)value == null) { BrushEnded created = new BrushEnded(); ProtoReader.NoteObject(created, reader); value = created; }
-			reader.AppendExtensionData((IExtensible)value);
+			reader.AppendExtensionData(value);
 		}
 		if((object)value == null) { BrushEnded created = new BrushEnded(); ProtoReader.NoteObject(created, reader); value = created; }
 		return value;
@@ -143,7 +143,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 
 	// applies to type network.BrushMoved:
 	private static void Write(BrushMoved value, ProtoWriter writer) {
-		if((object)((object)value).GetType() != (object)typeof(BrushMoved)) { TypeModel.ThrowUnexpectedSubtype(typeof(BrushMoved), ((object)value).GetType()); }
+		if(value.GetType() != typeof(BrushMoved)) { TypeModel.ThrowUnexpectedSubtype(typeof(BrushMoved), value.GetType()); }
 		List<float> points = value.points;
 		if(points == null) {}
 		else {
@@ -152,7 +152,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer); ProtoWriter.WriteSingle(point, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+		ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 
@@ -164,7 +164,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				if((object)value == null) { BrushMoved created = new BrushMoved(); ProtoReader.NoteObject(created, reader); value = created; }
 				List<System.Single> points = value.points;
 				if(points == null) { points = new List<System.Single>(); }
-				if(((ProtoReader)reader).WireType != WireType.String) {
+				if(reader.WireType != WireType.String) {
 					int fieldNumber = reader.FieldNumber;
 					do {
 						points.Add(reader.ReadSingle());
@@ -179,7 +179,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 			}
 			if((object)value == null) { BrushMoved created = new BrushMoved(); ProtoReader.NoteObject(created, reader); value = created; }
-			reader.AppendExtensionData((IExtensible)value);
+			reader.AppendExtensionData(value);
 		}
 		if((object)value == null) { BrushMoved created = new BrushMoved(); ProtoReader.NoteObject(created, reader); value = created; }
 		return value;
@@ -188,7 +188,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 
 	// applies to type network.BrushStarted:
 	private static void Write(BrushStarted value, ProtoWriter writer) {
-		if((object)((object)value).GetType() != (object)typeof(BrushStarted)) { TypeModel.ThrowUnexpectedSubtype(typeof(BrushStarted), ((object)value).GetType()); }
+		if(value.GetType() != typeof(BrushStarted)) { TypeModel.ThrowUnexpectedSubtype(typeof(BrushStarted), value.GetType()); }
 		List<float> points = value.points;
 		if(points == null) {}
 		else {
@@ -207,7 +207,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		// Negative zero compares equal to 0, so it is not written. NaN compares unequal, so it is.
 		// A reader that sees no field 5 keeps whatever lineWidth already held.
 		if(lineWidth != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, writer); ProtoWriter.WriteSingle(lineWidth, writer); } else {}
-		ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+		ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 
@@ -219,7 +219,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				if((object)value == null) { BrushStarted created = new BrushStarted(); ProtoReader.NoteObject(created, reader); value = created; }
 				List<System.Single> points = value.points;
 				if(points == null) { points = new List<System.Single>(); }
-				if(((ProtoReader)reader).WireType != WireType.String) {
+				if(reader.WireType != WireType.String) {
 					int fieldNumber = reader.FieldNumber;
 					do {
 						points.Add(reader.ReadSingle());
@@ -251,7 +251,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 			}
 			if((object)value == null) { BrushStarted created = new BrushStarted(); ProtoReader.NoteObject(created, reader); value = created; }
-			reader.AppendExtensionData((IExtensible)value);
+			reader.AppendExtensionData(value);
 		}
 		if((object)value == null) { BrushStarted created = new BrushStarted(); ProtoReader.NoteObject(created, reader); value = created; }
 		return value;
@@ -260,7 +260,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 
 	// applies to type network.BuyItem:
 	private static void Write(BuyItem value, ProtoWriter writer) {
-		if((object)((object)value).GetType() != (object)typeof(BuyItem)) { TypeModel.ThrowUnexpectedSubtype(typeof(BuyItem), ((object)value).GetType()); }
+		if(value.GetType() != typeof(BuyItem)) { TypeModel.ThrowUnexpectedSubtype(typeof(BuyItem), value.GetType()); }
 		long itemDataID = value.itemDataID;
 		// itemDataID is int64 and zero counts as absent, so an ID of 0 is never put on the wire.
 		// The same holds for receiverID below.
@@ -280,7 +280,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		int count = value.count;
 		// A count of 0 is omitted, so a reader with no field 7 keeps the count it already held.
 		if(count != 0) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer); ProtoWriter.WriteInt32(count, writer); } else {}
-		ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+		ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 
@@ -328,7 +328,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 			}
 			if((object)value == null) { BuyItem created = new BuyItem(); ProtoReader.NoteObject(created, reader); value = created; }
-			reader.AppendExtensionData((IExtensible)value);
+			reader.AppendExtensionData(value);
 		}
 		if((object)value == null) { BuyItem created = new BuyItem(); ProtoReader.NoteObject(created, reader); value = created; }
 		return value;
@@ -337,7 +337,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 
 	// applies to type network.BuyItem/Result:
 	private static void Write(BuyItem.Result value, ProtoWriter writer) {
-		if((object)((object)value).GetType() != (object)typeof(BuyItem.Result)) { TypeModel.ThrowUnexpectedSubtype(typeof(BuyItem.Result), ((object)value).GetType()); }
+		if(value.GetType() != typeof(BuyItem.Result)) { TypeModel.ThrowUnexpectedSubtype(typeof(BuyItem.Result), value.GetType()); }
 		int status = value.status;
 		// A status of 0 is omitted, so a reader with no field 1 keeps its existing status.
 		if(status != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(status, writer); } else {}
@@ -346,7 +346,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		else if(message != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); ProtoWriter.WriteString(message, writer); } else {}
 		long itemDataID = value.itemDataID;
 		if(itemDataID != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt64(itemDataID, writer); } else {}
-		ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+		ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 
@@ -372,7 +372,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 			}
 			if((object)value == null) { BuyItem.Result created = new BuyItem.Result(); ProtoReader.NoteObject(created, reader); value = created; }
-			reader.AppendExtensionData((IExtensible)value);
+			reader.AppendExtensionData(value);
 		}
 		if((object)value == null) { BuyItem.Result created = new BuyItem.Result(); ProtoReader.NoteObject(created, reader); value = created; }
 		return value;
@@ -381,7 +381,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 
 	// applies to type network.BuyMegaphone:
 	private static void Write(BuyMegaphone value, ProtoWriter writer) {
-		if((object)((object)value).GetType() != (object)typeof(BuyMegaphone)) { TypeModel.ThrowUnexpectedSubtype(typeof(BuyMegaphone), ((object)value).GetType()); }
+		if(value.GetType() != typeof(BuyMegaphone)) { TypeModel.ThrowUnexpectedSubtype(typeof(BuyMegaphone), value.GetType()); }
 		string text = value.text;
 		if(text == null) {}
 		else if(text != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, writer); ProtoWriter.WriteString(text, writer); } else {}
@@ -392,7 +392,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		// For example, 0xFFFFFFFF is five bytes, not the ten a negative int32 would take.
 		uint color = value.color;
 		if(color != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteUInt32(color, writer); } else {}
-		ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+		ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 
@@ -418,7 +418,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 			}
 			if((object)value == null) { BuyMegaphone created = new BuyMegaphone(); ProtoReader.NoteObject(created, reader); value = created; }
-			reader.AppendExtensionData((IExtensible)value);
+			reader.AppendExtensionData(value);
 		}
 		if((object)value == null) { BuyMegaphone created = new BuyMegaphone(); ProtoReader.NoteObject(created, reader); value = created; }
 		return value;
@@ -427,10 +427,10 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 
 	// applies to type network.ChangeGachaPan:
 	private static void Write(ChangeGachaPan value, ProtoWriter writer) {
-		if((object)((object)value).GetType() != (object)typeof(ChangeGachaPan)) { TypeModel.ThrowUnexpectedSubtype(typeof(ChangeGachaPan), ((object)value).GetType()); }
+		if(value.GetType() != typeof(ChangeGachaPan)) { TypeModel.ThrowUnexpectedSubtype(typeof(ChangeGachaPan), value.GetType()); }
 		int type = value.type;
 		if(type != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(type, writer); } else {}
-		ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+		ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 
@@ -444,7 +444,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 			}
 			if((object)value == null) { ChangeGachaPan created = new ChangeGachaPan(); ProtoReader.NoteObject(created, reader); value = created; }
-			reader.AppendExtensionData((IExtensible)value);
+			reader.AppendExtensionData(value);
 		}
 		if((object)value == null) { ChangeGachaPan created = new ChangeGachaPan(); ProtoReader.NoteObject(created, reader); value = created; }
 		return value;
@@ -453,13 +453,13 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 
 	// applies to type network.ChangeGachaPan/Result:
 	private static void Write(ChangeGachaPan.Result value, ProtoWriter writer) {
-		if((object)((object)value).GetType() != (object)typeof(ChangeGachaPan.Result)) { TypeModel.ThrowUnexpectedSubtype(typeof(ChangeGachaPan.Result), ((object)value).GetType()); }
+		if(value.GetType() != typeof(ChangeGachaPan.Result)) { TypeModel.ThrowUnexpectedSubtype(typeof(ChangeGachaPan.Result), value.GetType()); }
 		int status = value.status;
 		if(status != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(status, writer); } else {}
 		string message = value.message;
 		if(message == null) {}
 		else if(message != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); ProtoWriter.WriteString(message, writer); } else {}
-		ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+		ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 
@@ -480,7 +480,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 			}
 			if((object)value == null) { ChangeGachaPan.Result created = new ChangeGachaPan.Result(); ProtoReader.NoteObject(created, reader); value = created; }
-			reader.AppendExtensionData((IExtensible)value);
+			reader.AppendExtensionData(value);
 		}
 		if((object)value == null) { ChangeGachaPan.Result created = new ChangeGachaPan.Result(); ProtoReader.NoteObject(created, reader); value = created; }
 		return value;
@@ -489,14 +489,14 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 
 	// applies to type network.ChangeName:
 	private static void Write(ChangeName value, ProtoWriter writer) {
-		if((object)((object)value).GetType() != (object)typeof(ChangeName)) { TypeModel.ThrowUnexpectedSubtype(typeof(ChangeName), ((object)value).GetType()); }
+		if(value.GetType() != typeof(ChangeName)) { TypeModel.ThrowUnexpectedSubtype(typeof(ChangeName), value.GetType()); }
 		string name = value.name;
 		if(name == null) {}
 		else if(name != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, writer); ProtoWriter.WriteString(name, writer); } else {}
 		string imageURL = value.imageURL;
 		if(imageURL == null) {}
 		else if(imageURL != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); ProtoWriter.WriteString(imageURL, writer); } else {}
-		ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+		ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 
@@ -519,7 +519,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 			}
 			if((object)value == null) { ChangeName created = new ChangeName(); ProtoReader.NoteObject(created, reader); value = created; }
-			reader.AppendExtensionData((IExtensible)value);
+			reader.AppendExtensionData(value);
 		}
 		if((object)value == null) { ChangeName created = new ChangeName(); ProtoReader.NoteObject(created, reader); value = created; }
 		return value;
@@ -528,7 +528,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 
 	// applies to type network.ChangeNameResult:
 	private static void Write(ChangeNameResult value, ProtoWriter writer) {
-		if((object)((object)value).GetType() != (object)typeof(ChangeNameResult)) { TypeModel.ThrowUnexpectedSubtype(typeof(ChangeNameResult), ((object)value).GetType()); }
+		if(value.GetType() != typeof(ChangeNameResult)) { TypeModel.ThrowUnexpectedSubtype(typeof(ChangeNameResult), value.GetType()); }
 		int status = value.status;
 		if(status != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(status, writer); } else {}
 		string message = value.message;
@@ -537,7 +537,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		TPlayer player = value.player;
 		if((object)player == null) {}
 		else { ProtoWriter.WriteFieldHeader(3, WireType.String, writer); SubItemToken st = ProtoWriter.StartSubItem(player, writer); Write(player, writer); ProtoWriter.EndSubItem(st, writer); }
-		ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+		ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 
@@ -570,7 +570,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 			}
 			if((object)value == null) { ChangeNameResult created = new ChangeNameResult(); ProtoReader.NoteObject(created, reader); value = created; }
-			reader.AppendExtensionData((IExtensible)value);
+			reader.AppendExtensionData(value);
 		}
 		if((object)value == null) { ChangeNameResult created = new ChangeNameResult(); ProtoReader.NoteObject(created, reader); value = created; }
 		return value;
@@ -580,8 +580,8 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 	// applies to every type of network whose members the model does not list: the exact type
 	// only, and nothing but the unknown fields kept from an earlier read.
 	private static void Write<T>(T value, ProtoWriter writer) where T : class, IExtensible {
-		if((object)((object)value).GetType() != (object)typeof(T)) { TypeModel.ThrowUnexpectedSubtype(typeof(T), ((object)value).GetType()); }
-		ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+		if(value.GetType() != typeof(T)) { TypeModel.ThrowUnexpectedSubtype(typeof(T), value.GetType()); }
+		ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 
@@ -591,7 +591,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		int field;
 		while((field = reader.ReadFieldHeader()) > 0) {
 			if((object)value == null) { T created = new T(); ProtoReader.NoteObject(created, reader); value = created; }
-			reader.AppendExtensionData((IExtensible)value);
+			reader.AppendExtensionData(value);
 		}
 		if((object)value == null) { T created = new T(); ProtoReader.NoteObject(created, reader); value = created; }
 		return value;
