@@ -72,35 +72,35 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				// NoteObject registers the new object with the reader right after it is built,
 				// before any member is filled in.
 				if (AINSTANCE == null) {
-					network.TChatMessage tChatMessage = (network.TChatMessage)(AINSTANCE = new network.TChatMessage());
+					network.TChatMessage tChatMessage = AINSTANCE = new network.TChatMessage();
 					ProtoBuf.ProtoReader.NoteObject(tChatMessage, SOURCE);
 				}
 				SOURCE.AppendExtensionData(AINSTANCE);
 				break;
 			case 1:
 				if (AINSTANCE == null) {
-					network.TChatMessage tChatMessage2 = (network.TChatMessage)(AINSTANCE = new network.TChatMessage());
+					network.TChatMessage tChatMessage2 = AINSTANCE = new network.TChatMessage();
 					ProtoBuf.ProtoReader.NoteObject(tChatMessage2, SOURCE);
 				}
 				AINSTANCE.id = SOURCE.ReadInt64();
 				break;
 			case 2:
 				if (AINSTANCE == null) {
-					network.TChatMessage tChatMessage3 = (network.TChatMessage)(AINSTANCE = new network.TChatMessage());
+					network.TChatMessage tChatMessage3 = AINSTANCE = new network.TChatMessage();
 					ProtoBuf.ProtoReader.NoteObject(tChatMessage3, SOURCE);
 				}
 				AINSTANCE.senderID = SOURCE.ReadInt64();
 				break;
 			case 3:
 				if (AINSTANCE == null) {
-					network.TChatMessage tChatMessage4 = (network.TChatMessage)(AINSTANCE = new network.TChatMessage());
+					network.TChatMessage tChatMessage4 = AINSTANCE = new network.TChatMessage();
 					ProtoBuf.ProtoReader.NoteObject(tChatMessage4, SOURCE);
 				}
 				AINSTANCE.type = SOURCE.ReadInt32();
 				break;
 			case 4:
 				if (AINSTANCE == null) {
-					network.TChatMessage tChatMessage5 = (network.TChatMessage)(AINSTANCE = new network.TChatMessage());
+					network.TChatMessage tChatMessage5 = AINSTANCE = new network.TChatMessage();
 					ProtoBuf.ProtoReader.NoteObject(tChatMessage5, SOURCE);
 				}
 				string text = SOURCE.ReadString();
@@ -112,14 +112,14 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				break;
 			case 5:
 				if (AINSTANCE == null) {
-					network.TChatMessage tChatMessage6 = (network.TChatMessage)(AINSTANCE = new network.TChatMessage());
+					network.TChatMessage tChatMessage6 = AINSTANCE = new network.TChatMessage();
 					ProtoBuf.ProtoReader.NoteObject(tChatMessage6, SOURCE);
 				}
 				AINSTANCE.createdAt = SOURCE.ReadInt64();
 				break;
 			case 6:
 				if (AINSTANCE == null) {
-					network.TChatMessage tChatMessage7 = (network.TChatMessage)(AINSTANCE = new network.TChatMessage());
+					network.TChatMessage tChatMessage7 = AINSTANCE = new network.TChatMessage();
 					ProtoBuf.ProtoReader.NoteObject(tChatMessage7, SOURCE);
 				}
 				string text2 = SOURCE.ReadString();
@@ -131,7 +131,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		// Empty input still yields a new default object, so this method never returns null.
 		if (AINSTANCE == null) {
-			network.TChatMessage tChatMessage8 = (network.TChatMessage)(AINSTANCE = new network.TChatMessage());
+			network.TChatMessage tChatMessage8 = AINSTANCE = new network.TChatMessage();
 			ProtoBuf.ProtoReader.NoteObject(tChatMessage8, SOURCE);
 		}
 		return AINSTANCE;
@@ -202,21 +202,21 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 			switch (num) {
 			default:
 				if (AINSTANCE == null) {
-					network.TChatUser tChatUser = (network.TChatUser)(AINSTANCE = new network.TChatUser());
+					network.TChatUser tChatUser = AINSTANCE = new network.TChatUser();
 					ProtoBuf.ProtoReader.NoteObject(tChatUser, SOURCE);
 				}
 				SOURCE.AppendExtensionData(AINSTANCE);
 				break;
 			case 1:
 				if (AINSTANCE == null) {
-					network.TChatUser tChatUser2 = (network.TChatUser)(AINSTANCE = new network.TChatUser());
+					network.TChatUser tChatUser2 = AINSTANCE = new network.TChatUser();
 					ProtoBuf.ProtoReader.NoteObject(tChatUser2, SOURCE);
 				}
 				AINSTANCE.id = SOURCE.ReadInt64();
 				break;
 			case 2:
 				if (AINSTANCE == null) {
-					network.TChatUser tChatUser3 = (network.TChatUser)(AINSTANCE = new network.TChatUser());
+					network.TChatUser tChatUser3 = AINSTANCE = new network.TChatUser();
 					ProtoBuf.ProtoReader.NoteObject(tChatUser3, SOURCE);
 				}
 				string text = SOURCE.ReadString();
@@ -226,7 +226,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				break;
 			case 3:
 				if (AINSTANCE == null) {
-					network.TChatUser tChatUser4 = (network.TChatUser)(AINSTANCE = new network.TChatUser());
+					network.TChatUser tChatUser4 = AINSTANCE = new network.TChatUser();
 					ProtoBuf.ProtoReader.NoteObject(tChatUser4, SOURCE);
 				}
 				string text2 = SOURCE.ReadString();
@@ -236,7 +236,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				break;
 			case 4:
 				if (AINSTANCE == null) {
-					network.TChatUser tChatUser5 = (network.TChatUser)(AINSTANCE = new network.TChatUser());
+					network.TChatUser tChatUser5 = AINSTANCE = new network.TChatUser();
 					ProtoBuf.ProtoReader.NoteObject(tChatUser5, SOURCE);
 				}
 				string text3 = SOURCE.ReadString();
@@ -246,14 +246,14 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				break;
 			case 5:
 				if (AINSTANCE == null) {
-					network.TChatUser tChatUser6 = (network.TChatUser)(AINSTANCE = new network.TChatUser());
+					network.TChatUser tChatUser6 = AINSTANCE = new network.TChatUser();
 					ProtoBuf.ProtoReader.NoteObject(tChatUser6, SOURCE);
 				}
 				AINSTANCE.birthyear = SOURCE.ReadInt32();
 				break;
 			case 6:
 				if (AINSTANCE == null) {
-					network.TChatUser tChatUser7 = (network.TChatUser)(AINSTANCE = new network.TChatUser());
+					network.TChatUser tChatUser7 = AINSTANCE = new network.TChatUser();
 					ProtoBuf.ProtoReader.NoteObject(tChatUser7, SOURCE);
 				}
 				string text4 = SOURCE.ReadString();
@@ -263,21 +263,21 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				break;
 			case 7:
 				if (AINSTANCE == null) {
-					network.TChatUser tChatUser8 = (network.TChatUser)(AINSTANCE = new network.TChatUser());
+					network.TChatUser tChatUser8 = AINSTANCE = new network.TChatUser();
 					ProtoBuf.ProtoReader.NoteObject(tChatUser8, SOURCE);
 				}
 				AINSTANCE.readID = SOURCE.ReadInt64();
 				break;
 			case 8:
 				if (AINSTANCE == null) {
-					network.TChatUser tChatUser9 = (network.TChatUser)(AINSTANCE = new network.TChatUser());
+					network.TChatUser tChatUser9 = AINSTANCE = new network.TChatUser();
 					ProtoBuf.ProtoReader.NoteObject(tChatUser9, SOURCE);
 				}
 				AINSTANCE.deleted = SOURCE.ReadBoolean();
 				break;
 			case 9:
 				if (AINSTANCE == null) {
-					network.TChatUser tChatUser10 = (network.TChatUser)(AINSTANCE = new network.TChatUser());
+					network.TChatUser tChatUser10 = AINSTANCE = new network.TChatUser();
 					ProtoBuf.ProtoReader.NoteObject(tChatUser10, SOURCE);
 				}
 				AINSTANCE.nameColor = SOURCE.ReadUInt32();
@@ -285,7 +285,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 			}
 		}
 		if (AINSTANCE == null) {
-			network.TChatUser tChatUser11 = (network.TChatUser)(AINSTANCE = new network.TChatUser());
+			network.TChatUser tChatUser11 = AINSTANCE = new network.TChatUser();
 			ProtoBuf.ProtoReader.NoteObject(tChatUser11, SOURCE);
 		}
 		return AINSTANCE;
@@ -387,119 +387,119 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 			switch (num) {
 			default:
 				if (AINSTANCE == null) {
-					network.TConfig tConfig = (network.TConfig)(AINSTANCE = new network.TConfig());
+					network.TConfig tConfig = AINSTANCE = new network.TConfig();
 					ProtoBuf.ProtoReader.NoteObject(tConfig, SOURCE);
 				}
 				SOURCE.AppendExtensionData(AINSTANCE);
 				break;
 			case 1:
 				if (AINSTANCE == null) {
-					network.TConfig tConfig2 = (network.TConfig)(AINSTANCE = new network.TConfig());
+					network.TConfig tConfig2 = AINSTANCE = new network.TConfig();
 					ProtoBuf.ProtoReader.NoteObject(tConfig2, SOURCE);
 				}
 				AINSTANCE.likeCashMoney = SOURCE.ReadInt32();
 				break;
 			case 2:
 				if (AINSTANCE == null) {
-					network.TConfig tConfig3 = (network.TConfig)(AINSTANCE = new network.TConfig());
+					network.TConfig tConfig3 = AINSTANCE = new network.TConfig();
 					ProtoBuf.ProtoReader.NoteObject(tConfig3, SOURCE);
 				}
 				AINSTANCE.whisperCashMoney = SOURCE.ReadInt32();
 				break;
 			case 3:
 				if (AINSTANCE == null) {
-					network.TConfig tConfig4 = (network.TConfig)(AINSTANCE = new network.TConfig());
+					network.TConfig tConfig4 = AINSTANCE = new network.TConfig();
 					ProtoBuf.ProtoReader.NoteObject(tConfig4, SOURCE);
 				}
 				AINSTANCE.sameRegionCashMoney = SOURCE.ReadInt32();
 				break;
 			case 4:
 				if (AINSTANCE == null) {
-					network.TConfig tConfig5 = (network.TConfig)(AINSTANCE = new network.TConfig());
+					network.TConfig tConfig5 = AINSTANCE = new network.TConfig();
 					ProtoBuf.ProtoReader.NoteObject(tConfig5, SOURCE);
 				}
 				AINSTANCE.openCashMoney = SOURCE.ReadInt32();
 				break;
 			case 5:
 				if (AINSTANCE == null) {
-					network.TConfig tConfig6 = (network.TConfig)(AINSTANCE = new network.TConfig());
+					network.TConfig tConfig6 = AINSTANCE = new network.TConfig();
 					ProtoBuf.ProtoReader.NoteObject(tConfig6, SOURCE);
 				}
 				AINSTANCE.outsideLikeCashMoney = SOURCE.ReadInt32();
 				break;
 			case 6:
 				if (AINSTANCE == null) {
-					network.TConfig tConfig7 = (network.TConfig)(AINSTANCE = new network.TConfig());
+					network.TConfig tConfig7 = AINSTANCE = new network.TConfig();
 					ProtoBuf.ProtoReader.NoteObject(tConfig7, SOURCE);
 				}
 				AINSTANCE.outsideWhisperCashMoney = SOURCE.ReadInt32();
 				break;
 			case 7:
 				if (AINSTANCE == null) {
-					network.TConfig tConfig8 = (network.TConfig)(AINSTANCE = new network.TConfig());
+					network.TConfig tConfig8 = AINSTANCE = new network.TConfig();
 					ProtoBuf.ProtoReader.NoteObject(tConfig8, SOURCE);
 				}
 				AINSTANCE.showMoreHotsCashMoney = SOURCE.ReadInt32();
 				break;
 			case 8:
 				if (AINSTANCE == null) {
-					network.TConfig tConfig9 = (network.TConfig)(AINSTANCE = new network.TConfig());
+					network.TConfig tConfig9 = AINSTANCE = new network.TConfig();
 					ProtoBuf.ProtoReader.NoteObject(tConfig9, SOURCE);
 				}
 				AINSTANCE.checkFollowersCashMoney = SOURCE.ReadInt32();
 				break;
 			case 9:
 				if (AINSTANCE == null) {
-					network.TConfig tConfig10 = (network.TConfig)(AINSTANCE = new network.TConfig());
+					network.TConfig tConfig10 = AINSTANCE = new network.TConfig();
 					ProtoBuf.ProtoReader.NoteObject(tConfig10, SOURCE);
 				}
 				AINSTANCE.changeWordCashMoney = SOURCE.ReadInt32();
 				break;
 			case 10:
 				if (AINSTANCE == null) {
-					network.TConfig tConfig11 = (network.TConfig)(AINSTANCE = new network.TConfig());
+					network.TConfig tConfig11 = AINSTANCE = new network.TConfig();
 					ProtoBuf.ProtoReader.NoteObject(tConfig11, SOURCE);
 				}
 				AINSTANCE.todayMatchOpenAnotherCashMoney = SOURCE.ReadInt32();
 				break;
 			case 11:
 				if (AINSTANCE == null) {
-					network.TConfig tConfig12 = (network.TConfig)(AINSTANCE = new network.TConfig());
+					network.TConfig tConfig12 = AINSTANCE = new network.TConfig();
 					ProtoBuf.ProtoReader.NoteObject(tConfig12, SOURCE);
 				}
 				AINSTANCE.changeWordCustomCashMoney = SOURCE.ReadInt32();
 				break;
 			case 12:
 				if (AINSTANCE == null) {
-					network.TConfig tConfig13 = (network.TConfig)(AINSTANCE = new network.TConfig());
+					network.TConfig tConfig13 = AINSTANCE = new network.TConfig();
 					ProtoBuf.ProtoReader.NoteObject(tConfig13, SOURCE);
 				}
 				AINSTANCE.checkCharmCashMoney = SOURCE.ReadInt32();
 				break;
 			case 13:
 				if (AINSTANCE == null) {
-					network.TConfig tConfig14 = (network.TConfig)(AINSTANCE = new network.TConfig());
+					network.TConfig tConfig14 = AINSTANCE = new network.TConfig();
 					ProtoBuf.ProtoReader.NoteObject(tConfig14, SOURCE);
 				}
 				AINSTANCE.openPastCardCashMoney = SOURCE.ReadInt32();
 				break;
 			case 14:
 				if (AINSTANCE == null) {
-					network.TConfig tConfig15 = (network.TConfig)(AINSTANCE = new network.TConfig());
+					network.TConfig tConfig15 = AINSTANCE = new network.TConfig();
 					ProtoBuf.ProtoReader.NoteObject(tConfig15, SOURCE);
 				}
 				AINSTANCE.openFanCardCashMoney = SOURCE.ReadInt32();
 				break;
 			case 15:
 				if (AINSTANCE == null) {
-					network.TConfig tConfig16 = (network.TConfig)(AINSTANCE = new network.TConfig());
+					network.TConfig tConfig16 = AINSTANCE = new network.TConfig();
 					ProtoBuf.ProtoReader.NoteObject(tConfig16, SOURCE);
 				}
 				AINSTANCE.selectWordCashMoney = SOURCE.ReadInt32();
 				break;
 			case 16:
 				if (AINSTANCE == null) {
-					network.TConfig tConfig17 = (network.TConfig)(AINSTANCE = new network.TConfig());
+					network.TConfig tConfig17 = AINSTANCE = new network.TConfig();
 					ProtoBuf.ProtoReader.NoteObject(tConfig17, SOURCE);
 				}
 				AINSTANCE.joinRoomDisabledCashMoney = SOURCE.ReadInt32();
@@ -507,7 +507,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 			}
 		}
 		if (AINSTANCE == null) {
-			network.TConfig tConfig18 = (network.TConfig)(AINSTANCE = new network.TConfig());
+			network.TConfig tConfig18 = AINSTANCE = new network.TConfig();
 			ProtoBuf.ProtoReader.NoteObject(tConfig18, SOURCE);
 		}
 		return AINSTANCE;
@@ -556,21 +556,21 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 			switch (num) {
 			default:
 				if (AINSTANCE == null) {
-					network.TField tField = (network.TField)(AINSTANCE = new network.TField());
+					network.TField tField = AINSTANCE = new network.TField();
 					ProtoBuf.ProtoReader.NoteObject(tField, SOURCE);
 				}
 				SOURCE.AppendExtensionData(AINSTANCE);
 				break;
 			case 1:
 				if (AINSTANCE == null) {
-					network.TField tField2 = (network.TField)(AINSTANCE = new network.TField());
+					network.TField tField2 = AINSTANCE = new network.TField();
 					ProtoBuf.ProtoReader.NoteObject(tField2, SOURCE);
 				}
 				AINSTANCE.id = SOURCE.ReadInt32();
 				break;
 			case 2:
 				if (AINSTANCE == null) {
-					network.TField tField3 = (network.TField)(AINSTANCE = new network.TField());
+					network.TField tField3 = AINSTANCE = new network.TField();
 					ProtoBuf.ProtoReader.NoteObject(tField3, SOURCE);
 				}
 				string text = SOURCE.ReadString();
@@ -580,14 +580,14 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				break;
 			case 3:
 				if (AINSTANCE == null) {
-					network.TField tField4 = (network.TField)(AINSTANCE = new network.TField());
+					network.TField tField4 = AINSTANCE = new network.TField();
 					ProtoBuf.ProtoReader.NoteObject(tField4, SOURCE);
 				}
 				AINSTANCE.resID = SOURCE.ReadInt64();
 				break;
 			case 4:
 				if (AINSTANCE == null) {
-					network.TField tField5 = (network.TField)(AINSTANCE = new network.TField());
+					network.TField tField5 = AINSTANCE = new network.TField();
 					ProtoBuf.ProtoReader.NoteObject(tField5, SOURCE);
 				}
 				string text2 = SOURCE.ReadString();
@@ -597,7 +597,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 				break;
 			case 5:
 				if (AINSTANCE == null) {
-					network.TField tField6 = (network.TField)(AINSTANCE = new network.TField());
+					network.TField tField6 = AINSTANCE = new network.TField();
 					ProtoBuf.ProtoReader.NoteObject(tField6, SOURCE);
 				}
 				AINSTANCE.flags = SOURCE.ReadInt32();
@@ -606,7 +606,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 			// extension data.
 			case 8:
 				if (AINSTANCE == null) {
-					network.TField tField7 = (network.TField)(AINSTANCE = new network.TField());
+					network.TField tField7 = AINSTANCE = new network.TField();
 					ProtoBuf.ProtoReader.NoteObject(tField7, SOURCE);
 				}
 				AINSTANCE.ownerPlayerID = SOURCE.ReadInt64();
@@ -614,7 +614,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 			}
 		}
 		if (AINSTANCE == null) {
-			network.TField tField8 = (network.TField)(AINSTANCE = new network.TField());
+			network.TField tField8 = AINSTANCE = new network.TField();
 			ProtoBuf.ProtoReader.NoteObject(tField8, SOURCE);
 		}
 		return AINSTANCE;
@@ -650,28 +650,28 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 			switch (num) {
 			default:
 				if (AINSTANCE == null) {
-					network.ThrowIcon throwIcon = (network.ThrowIcon)(AINSTANCE = new network.ThrowIcon());
+					network.ThrowIcon throwIcon = AINSTANCE = new network.ThrowIcon();
 					ProtoBuf.ProtoReader.NoteObject(throwIcon, SOURCE);
 				}
 				SOURCE.AppendExtensionData(AINSTANCE);
 				break;
 			case 1:
 				if (AINSTANCE == null) {
-					network.ThrowIcon throwIcon2 = (network.ThrowIcon)(AINSTANCE = new network.ThrowIcon());
+					network.ThrowIcon throwIcon2 = AINSTANCE = new network.ThrowIcon();
 					ProtoBuf.ProtoReader.NoteObject(throwIcon2, SOURCE);
 				}
 				AINSTANCE.playerID = SOURCE.ReadInt64();
 				break;
 			case 2:
 				if (AINSTANCE == null) {
-					network.ThrowIcon throwIcon3 = (network.ThrowIcon)(AINSTANCE = new network.ThrowIcon());
+					network.ThrowIcon throwIcon3 = AINSTANCE = new network.ThrowIcon();
 					ProtoBuf.ProtoReader.NoteObject(throwIcon3, SOURCE);
 				}
 				AINSTANCE.targetID = SOURCE.ReadInt64();
 				break;
 			case 3:
 				if (AINSTANCE == null) {
-					network.ThrowIcon throwIcon4 = (network.ThrowIcon)(AINSTANCE = new network.ThrowIcon());
+					network.ThrowIcon throwIcon4 = AINSTANCE = new network.ThrowIcon();
 					ProtoBuf.ProtoReader.NoteObject(throwIcon4, SOURCE);
 				}
 				AINSTANCE.iconID = SOURCE.ReadInt32();
@@ -679,7 +679,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 			}
 		}
 		if (AINSTANCE == null) {
-			network.ThrowIcon throwIcon5 = (network.ThrowIcon)(AINSTANCE = new network.ThrowIcon());
+			network.ThrowIcon throwIcon5 = AINSTANCE = new network.ThrowIcon();
 			ProtoBuf.ProtoReader.NoteObject(throwIcon5, SOURCE);
 		}
 		return AINSTANCE;
@@ -714,21 +714,21 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 			switch (num) {
 			default:
 				if (AINSTANCE == null) {
-					network.ThrowIcon.Result result = (network.ThrowIcon.Result)(AINSTANCE = new network.ThrowIcon.Result());
+					network.ThrowIcon.Result result = AINSTANCE = new network.ThrowIcon.Result();
 					ProtoBuf.ProtoReader.NoteObject(result, SOURCE);
 				}
 				SOURCE.AppendExtensionData(AINSTANCE);
 				break;
 			case 1:
 				if (AINSTANCE == null) {
-					network.ThrowIcon.Result result2 = (network.ThrowIcon.Result)(AINSTANCE = new network.ThrowIcon.Result());
+					network.ThrowIcon.Result result2 = AINSTANCE = new network.ThrowIcon.Result();
 					ProtoBuf.ProtoReader.NoteObject(result2, SOURCE);
 				}
 				AINSTANCE.status = SOURCE.ReadInt32();
 				break;
 			case 2:
 				if (AINSTANCE == null) {
-					network.ThrowIcon.Result result3 = (network.ThrowIcon.Result)(AINSTANCE = new network.ThrowIcon.Result());
+					network.ThrowIcon.Result result3 = AINSTANCE = new network.ThrowIcon.Result();
 					ProtoBuf.ProtoReader.NoteObject(result3, SOURCE);
 				}
 				string text = SOURCE.ReadString();
@@ -739,7 +739,7 @@ public sealed partial class networkSerializer : ProtoBuf.Meta.TypeModel {
 			}
 		}
 		if (AINSTANCE == null) {
-			network.ThrowIcon.Result result4 = (network.ThrowIcon.Result)(AINSTANCE = new network.ThrowIcon.Result());
+			network.ThrowIcon.Result result4 = AINSTANCE = new network.ThrowIcon.Result();
 			ProtoBuf.ProtoReader.NoteObject(result4, SOURCE);
 		}
 		return AINSTANCE;
